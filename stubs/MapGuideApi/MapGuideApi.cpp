@@ -143,64 +143,6 @@ EXPORT void MgCollection_RemoveAt(void* p, int index) {
 }
 EXPORT void* MgCollection_ToXml(void* p) { return giveReader(as<Collection>(p)->xml()); }
 
-static std::string in(const char16_t* s) { return str(s); }
-static int in(int i) { return i; }
-static Ref<> in(void* o) { return Ref<>(static_cast<Obj*>(o)); }
-static char16_t* result(const std::string& s) { return out(s); }
-static int result(int i) { return i; }
-static void* result(const Ref<>& o) { return give(o.get()); }
-static bool same(const std::string& a, const char16_t* b) { return a == str(b); }
-static bool same(int a, int b) { return a == b; }
-static bool same(const Ref<>& a, void* b) { return a.get() == b; }
-static bool isNull(const char16_t*) { return false; }
-static bool isNull(int) { return false; }
-static bool isNull(void* o) { return !o; }
-
-#define MG_NEW_LIST(Cls, V) EXPORT void* new_##Cls() { return give(new List<V>(Cls##_id)); }
-
-#define MG_ADD(Cls, V, In) \
-  EXPORT void Cls##_Add(void* p, In value) { \
-    if (!isNull(value)) as<List<V>>(p)->items.push_back(in(value)); \
-    else checkNull(nullptr, #Cls ".Add", "value"); \
-  }
-
-#define MG_LIST(Cls, V, In, Out) \
-  MG_NEW_LIST(Cls, V) \
-  MG_ADD(Cls, V, In) \
-  EXPORT int Cls##_GetCount(void* p) { return as<List<V>>(p)->count(); } \
-  EXPORT Out Cls##_GetItem(void* p, int index) { \
-    auto l = as<List<V>>(p); \
-    return checkIndex(index, l->items.size(), #Cls ".GetItem") ? result(l->items[index]) : (Out)0; \
-  } \
-  EXPORT void Cls##_SetItem(void* p, int index, In value) { \
-    auto l = as<List<V>>(p); \
-    if (isNull(value)) checkNull(nullptr, #Cls ".SetItem", "value"); \
-    else if (checkIndex(index, l->items.size(), #Cls ".SetItem")) l->items[index] = in(value); \
-  } \
-  EXPORT void Cls##_Insert(void* p, int index, In value) { \
-    auto l = as<List<V>>(p); \
-    if (isNull(value)) checkNull(nullptr, #Cls ".Insert", "value"); \
-    else if (checkIndex(index, l->items.size() + 1, #Cls ".Insert")) l->items.insert(l->items.begin() + index, in(value)); \
-  } \
-  EXPORT void Cls##_Clear(void* p) { as<List<V>>(p)->clear(); } \
-  EXPORT int Cls##_IndexOf(void* p, In value) { \
-    auto& i = as<List<V>>(p)->items; \
-    auto it = std::find_if(i.begin(), i.end(), [&](const V& v) { return same(v, value); }); \
-    return it == i.end() ? -1 : (int)(it - i.begin()); \
-  } \
-  EXPORT bool Cls##_Contains(void* p, In value) { return Cls##_IndexOf(p, value) >= 0; } \
-  EXPORT bool Cls##_Remove(void* p, In value) { \
-    int index = Cls##_IndexOf(p, value); \
-    if (index >= 0) as<List<V>>(p)->removeAt(index); \
-    return index >= 0; \
-  } \
-  EXPORT void Cls##_RemoveAt(void* p, int index) { \
-    auto l = as<List<V>>(p); \
-    if (checkIndex(index, l->items.size(), #Cls ".RemoveAt")) l->removeAt(index); \
-  }
-
-#define MG_TO_XML(Cls) EXPORT void* Cls##_ToXml(void* p) { return giveReader(as<Collection>(p)->xml()); }
-
 MG_LIST(MgStringCollection, std::string, const char16_t*, char16_t*)
 MG_TO_XML(MgStringCollection)
 MG_LIST(MgIntCollection, int, int, int)
