@@ -6,6 +6,8 @@
 #include <vector>
 
 #define EXPORT extern "C" __attribute__((visibility("default")))
+// A bool crosses as 32 bits, the managed default.
+typedef int Bool;
 
 // Every wrapper class with its base, in the order of the class list in MapGuideApiPINVOKE:
 // R a root, E an exception class a caller constructs, C any other class.
@@ -322,8 +324,8 @@ inline bool isNull(void* o) { return !o; }
     auto it = std::find_if(i.begin(), i.end(), [&](const V& v) { return same(v, value); }); \
     return it == i.end() ? -1 : (int)(it - i.begin()); \
   } \
-  EXPORT bool Cls##_Contains(void* p, In value) { return Cls##_IndexOf(p, value) >= 0; } \
-  EXPORT bool Cls##_Remove(void* p, In value) { \
+  EXPORT Bool Cls##_Contains(void* p, In value) { return Cls##_IndexOf(p, value) >= 0; } \
+  EXPORT Bool Cls##_Remove(void* p, In value) { \
     int index = Cls##_IndexOf(p, value); \
     if (index >= 0) as<List<V>>(p)->removeAt(index); \
     return index >= 0; \
