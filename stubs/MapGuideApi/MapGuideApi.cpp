@@ -99,7 +99,7 @@ bool checkNull(const void* p, const char* method, const char* argument) {
 
 bool checkIndex(long long index, size_t count, const char* method) {
   if (index >= 0 && index < (long long)count) return true;
-  raise(MgIndexOutOfRangeException_id, method, "the index " + std::to_string(index) + " is out of the range 0 to " + std::to_string((long long)count - 1));
+  raise(MgIndexOutOfRangeException_id, method, "the index " + std::to_string(index) + " is out of range for a count of " + std::to_string(count));
   return false;
 }
 

@@ -1,5 +1,6 @@
 // Stand-in for MapGuide's native library and server (see MapGuideApi.cpp): the shared core.
 #pragma once
+#include <atomic>
 #include <cstdlib>
 #include <string>
 #include <utility>
@@ -202,7 +203,7 @@ const char* className(int classId);
 // whoever keeps it takes one (Ref), and one handed to managed code with ownership gets one (give).
 struct Obj {
   int classId;
-  int refs = 0;
+  std::atomic<int> refs{0};  // the finalizer thread releases too
   explicit Obj(int id) : classId(id) {}
   virtual ~Obj() {}
   virtual std::string xml() const;
