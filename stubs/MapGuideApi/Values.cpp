@@ -10,17 +10,13 @@
 #include <cstdio>
 #include <ctime>
 
-// Field conversions for the getter and setter macros: strings cross as UTF-16, objects are kept by Ref.
-template<class T> static T val(T v) { return v; }
-static char16_t* val(const std::string& s) { return out(s); }
-static void* val(const Ref<>& o) { return give(o.get()); }
-static std::string val(const char16_t* s) { return str(s); }
-static Ref<> val(void* o) { return Ref<>(static_cast<Obj*>(o)); }
-template<class T> static bool none(T) { return false; }
-static bool none(void* o) { return !o; }
+// Field conversions for the getter and setter macros: the core's in() and result() for strings, ints and
+// objects, and these for the other numbers.
+template<class T> static T in(T v) { return v; }
+template<class T> static T result(T v) { return v; }
 
-#define MG_GET(Cls, S, Out, Getter, f) EXPORT Out Cls##_##Getter(void* p) { return val(as<S>(p)->f); }
-#define MG_SET(Cls, S, In, Setter, f) EXPORT void Cls##_##Setter(void* p, In v) { as<S>(p)->f = val(v); }
+#define MG_GET(Cls, S, Out, Getter, f) EXPORT Out Cls##_##Getter(void* p) { return result(as<S>(p)->f); }
+#define MG_SET(Cls, S, In, Setter, f) EXPORT void Cls##_##Setter(void* p, In v) { as<S>(p)->f = in(v); }
 #define MG_PAIR(Cls, S, Out, In, Name, f) MG_GET(Cls, S, Out, Get##Name, f) MG_SET(Cls, S, In, Set##Name, f)
 #define MG_NUM(Cls, S, T, Name, f) MG_PAIR(Cls, S, T, T, Name, f)
 #define MG_STR(Cls, S, Name, f) MG_PAIR(Cls, S, char16_t*, const char16_t*, Name, f)
@@ -109,7 +105,7 @@ EXPORT void MgDateTime_Validate(void* p) { valid(*as<DateTime>(p), "MgDateTime.V
 
 // Property values; reading a null one raises.
 #define MG_VALUE(Cls, Type, T, Out, f) \
-  EXPORT void Cls##_SetValue(void* p, T value) { auto v = as<PropertyValue>(p); v->f = val(value), v->null = none(value); } \
+  EXPORT void Cls##_SetValue(void* p, T value) { auto v = as<PropertyValue>(p); v->f = in(value), v->null = isNull(value); } \
   EXPORT void* new_##Cls(const char16_t* name, T value) { \
     auto v = new PropertyValue(Cls##_id, str(name), Type); \
     Cls##_SetValue(v, value); \
@@ -117,7 +113,7 @@ EXPORT void MgDateTime_Validate(void* p) { valid(*as<DateTime>(p), "MgDateTime.V
   } \
   EXPORT Out Cls##_GetValue(void* p) { \
     auto v = as<PropertyValue>(p); \
-    if (!v->null) return val(v->f); \
+    if (!v->null) return result(v->f); \
     raise(MgNullPropertyValueException_id, #Cls ".GetValue", "the property " + v->name + " is null"); \
     return (Out)0; \
   }
@@ -261,7 +257,7 @@ MG_SET(MgFeatureQueryOptions, QueryOptions, Bool, SetBinaryOperator, binaryAnd)
 
 EXPORT void MgFeatureQueryOptions_SetSpatialFilter(void* p, const char16_t* property, void* geometry, int operation) {
   auto o = as<QueryOptions>(p);
-  if (checkNull(geometry, "MgFeatureQueryOptions.SetSpatialFilter", "geometry")) o->spatialProperty = str(property), o->spatialGeometry = val(geometry), o->spatialOperation = operation;
+  if (checkNull(geometry, "MgFeatureQueryOptions.SetSpatialFilter", "geometry")) o->spatialProperty = str(property), o->spatialGeometry = in(geometry), o->spatialOperation = operation;
 }
 EXPORT void MgFeatureQueryOptions_SetOrderingFilter(void* p, void* names, int option) {
   auto o = as<QueryOptions>(p);
@@ -277,7 +273,7 @@ EXPORT void MgFeatureAggregateOptions_SetGroupingFilter(void* p, void* names, co
 EXPORT void* new_MgCreateSdfParams__SWIG_0() { return give(new CreateSdfParams()); }
 EXPORT void* new_MgCreateSdfParams__SWIG_1(const char16_t* name, const char16_t* wkt, void* schema) {
   auto c = new CreateSdfParams();
-  c->spatialContextName = str(name), c->coordinateSystemWkt = str(wkt), c->featureSchema = val(schema);
+  c->spatialContextName = str(name), c->coordinateSystemWkt = str(wkt), c->featureSchema = in(schema);
   return give(c);
 }
 MG_STR(MgCreateSdfParams, CreateSdfParams, SpatialContextName, spatialContextName)
