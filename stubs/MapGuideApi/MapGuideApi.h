@@ -205,6 +205,7 @@ struct Obj {
   int classId;
   std::atomic<int> refs{0};  // the finalizer thread releases too
   explicit Obj(int id) : classId(id) {}
+  Obj(const Obj& o) : classId(o.classId) {}  // a copy starts with no reference
   virtual ~Obj() {}
   virtual std::string xml() const;
 };
