@@ -164,11 +164,8 @@ EXPORT void* MgCoordinateIterator_GetCurrent(void* p) {
 // vertex heights, which passes through no vertex; the first vertex when the rings have no area.
 static void* pointInside(void* p) {
   auto g = G(p);
-  std::vector<Parts> rings;
-  for (size_t i = 0; i < (g->kind == Region ? g->parts.size() : 1); i++) {
-    rings.emplace_back();
-    (g->kind == Region ? g->part(i) : g)->coords(rings.back());
-  }
+  std::vector<Parts> rings(g->kind == Region ? g->parts.size() : 1);
+  for (size_t i = 0; i < rings.size(); i++) (g->kind == Region ? g->part(i) : g)->coords(rings[i]);
   std::vector<double> ys, xs;
   for (auto& r : rings) for (auto& c : r) ys.push_back(C(c)->v[1]);
   std::sort(ys.begin(), ys.end());
