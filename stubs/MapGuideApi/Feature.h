@@ -1,0 +1,6 @@
+// The feature service (Feature.cpp): what the HTTP part uses of it.
+#pragma once
+#include "MapGuideApi.h"
+
+// The XML that MgFeatureService.GetFeatureProviders answers: the providers this stand-in serves.
+std::string featureProvidersXml();
