@@ -7,6 +7,13 @@ public class HttpTests {
 
   static string[] Items(MgStringCollection c) => Enumerable.Range(0, c.GetCount()).Select(c.GetItem).ToArray();
 
+  static MgHttpResult Execute(params string[] nameValues) {
+    var request = new MgHttpRequest(Agent);
+    var param = request.GetRequestParam();
+    for (int i = 0; i < nameValues.Length; i += 2) param.AddParameter(nameValues[i], nameValues[i + 1]);
+    return request.Execute().GetResult();
+  }
+
   [Fact]
   public void RequestKeepsItsParametersAndMetadata() {
     var request = new MgHttpRequest(Agent);
@@ -86,5 +93,81 @@ public class HttpTests {
     Assert.Contains("4x", Assert.Throws<MgInvalidArgumentException>(() => header.GetIntHeader("Content-Length")).Message);
     Assert.Throws<MgInvalidArgumentException>(() => header.GetIntHeader("Max-Forwards"));
     Assert.Throws<MgInvalidArgumentException>(() => header.GetIntHeader("Age"));
+  }
+
+  [Fact]
+  public void CreateSessionAnswersASessionOfTheSite() {
+    var request = new MgHttpRequest(Agent);
+    var param = request.GetRequestParam();
+    param.AddParameter("OPERATION", "CREATESESSION");
+    param.AddParameter("USERNAME", "Administrator");
+    param.AddParameter("PASSWORD", "admin");
+    var response = request.Execute();
+    var result = response.GetResult();
+    Assert.Equal(200, result.GetStatusCode());
+    Assert.Equal("OK", result.GetHttpStatusMessage());
+    Assert.Equal("text/plain", result.GetResultContentType());
+    Assert.Equal("text/plain", response.GetHeader().GetHeaderValue("content-type"));
+    string session = ((MgHttpPrimitiveValue)result.GetResultObject()).GetStringValue();
+    var site = new MgSite();
+    site.Open(new MgUserInformation("Administrator", "admin"));
+    site.DestroySession(session);
+  }
+
+  [Fact]
+  public void GetFeatureProvidersAnswersTheProvidersXml() {
+    var result = Execute("OPERATION", "GETFEATUREPROVIDERS");
+    var connection = new MgSiteConnection();
+    connection.Open(new MgUserInformation("Administrator", "admin"));
+    var providers = ((MgFeatureService)connection.CreateService(2)).GetFeatureProviders().ToString();
+    Assert.Equal(200, result.GetStatusCode());
+    Assert.Equal("text/xml", result.GetResultContentType());
+    Assert.Equal(providers, ((MgByteReader)result.GetResultObject()).ToString());
+  }
+
+  [Fact]
+  public void MissingOrUnknownOperationsAnswer400AndBadCredentials401() {
+    var missing = Execute("USERNAME", "Administrator");
+    Assert.Equal(400, missing.GetStatusCode());
+    Assert.Contains("OPERATION", missing.GetErrorMessage());
+    Assert.Null(missing.GetResultObject());
+    var unknown = Execute("OPERATION", "GETTILE");
+    Assert.Equal(400, unknown.GetStatusCode());
+    Assert.Equal("Bad Request", unknown.GetHttpStatusMessage());
+    Assert.Contains("GETTILE", unknown.GetErrorMessage());
+    Assert.Contains(Agent, unknown.GetDetailedErrorMessage());
+    Assert.Contains("PASSWORD", Execute("OPERATION", "CREATESESSION", "USERNAME", "Administrator").GetErrorMessage());
+    var refused = Execute("OPERATION", "CREATESESSION", "USERNAME", "Administrator", "PASSWORD", "wrong");
+    Assert.Equal(401, refused.GetStatusCode());
+    Assert.Equal("Unauthorized", refused.GetHttpStatusMessage());
+    Assert.Null(refused.GetResultObject());
+  }
+
+  [Fact]
+  public void ResultIsSetByTheCaller() {
+    var result = new MgHttpResponse().GetResult();
+    result.SetStatusCode(500);
+    result.SetHttpStatusMessage("Internal Server Error");
+    result.SetErrorMessage("failed");
+    result.SetDetailedErrorMessage("failed in detail");
+    result.SetResultObject(new MgHttpPrimitiveValue(7), "text/plain");
+    Assert.Equal(500, result.GetStatusCode());
+    Assert.Equal("Internal Server Error", result.GetHttpStatusMessage());
+    Assert.Equal("failed", result.GetErrorMessage());
+    Assert.Equal("failed in detail", result.GetDetailedErrorMessage());
+    Assert.Equal("text/plain", result.GetResultContentType());
+    Assert.Equal(7, ((MgHttpPrimitiveValue)result.GetResultObject()).GetIntegerValue());
+  }
+
+  [Fact]
+  public void PrimitiveValuesAnswerTheirTypeAndText() {
+    MgHttpPrimitiveValue b = new MgHttpPrimitiveValue(true), i = new MgHttpPrimitiveValue(-3), s = new MgHttpPrimitiveValue("id");
+    Assert.Equal(new[] { 1, 7, 9 }, new[] { b.GetType(), i.GetType(), s.GetType() });
+    Assert.True(b.GetBoolValue());
+    Assert.Equal(-3, i.GetIntegerValue());
+    Assert.Equal("id", s.GetStringValue());
+    Assert.Equal(new[] { "true", "-3", "id" }, new[] { b.ToString(), i.ToString(), s.ToString() });
+    Assert.Throws<MgInvalidCastException>(() => s.GetBoolValue());
+    Assert.Contains("Boolean", Assert.Throws<MgInvalidCastException>(() => b.GetStringValue()).Message);
   }
 }

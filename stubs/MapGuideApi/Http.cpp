@@ -1,11 +1,16 @@
-// HTTP requests: MgHttpRequest with its parameters, headers and metadata. A date header is an HTTP date
+// HTTP requests: MgHttpRequest with its parameters, headers and metadata, Execute, MgHttpResponse, MgHttpResult
+// and MgHttpPrimitiveValue. Numbers of its own: primitive value types Boolean 1, Integer 7, String 9 (the property
+// type numbers); status codes 200 OK, 400 Bad Request, 401 Unauthorized. A date header is an HTTP date
 // ("Sun, 06 Nov 1994 08:49:37 GMT"), answered as the seconds since 1970-01-01 00:00:00 GMT.
 // A name that is not there reads as "", a header with several values as the values joined by ", ".
-#include "MapGuideApi.h"
+#include "Feature.h"
+#include "Site.h"
 #include <climits>
 #include <cstdio>
 #include <cstring>
 #include <strings.h>
+
+enum { Boolean = 1, Integer = 7, String = 9 };
 
 // MgHttpRequestParam, MgHttpHeader, MgHttpRequestMetadata: names in the order added, each with its values
 // (one, but several for a header) and, for a parameter, its type. Header names are case-insensitive.
@@ -123,3 +128,103 @@ EXPORT char16_t* MgHttpRequest_GetAgentUri(void* p) { return out(as<Request>(p)-
 EXPORT void* MgHttpRequest_GetHeader(void* p) { return give(as<Request>(p)->header.get()); }
 EXPORT void* MgHttpRequest_GetRequestParam(void* p) { return give(as<Request>(p)->param.get()); }
 EXPORT void* MgHttpRequest_GetRequestMetadata(void* p) { return give(as<Request>(p)->metadata.get()); }
+
+// MgHttpPrimitiveValue: a Boolean or an Integer in number, a String in text.
+struct PrimitiveValue : Obj {
+  int type, number = 0;
+  std::string text;
+  PrimitiveValue(int t, int n, const std::string& s) : Obj(MgHttpPrimitiveValue_id), type(t), number(n), text(s) {}
+};
+static const char* typeName(int type) { return type == Boolean ? "Boolean" : type == Integer ? "Integer" : "String"; }
+static PrimitiveValue* typed(void* p, int type, const char* method) {
+  auto v = as<PrimitiveValue>(p);
+  if (v->type == type) return v;
+  raise(MgInvalidCastException_id, method, std::string("the value is a ") + typeName(v->type) + ", not a " + typeName(type));
+  return nullptr;
+}
+
+EXPORT void* new_MgHttpPrimitiveValue__SWIG_0(Bool b) { return give(new PrimitiveValue(Boolean, b != 0, "")); }
+EXPORT void* new_MgHttpPrimitiveValue__SWIG_1(int i) { return give(new PrimitiveValue(Integer, i, "")); }
+EXPORT void* new_MgHttpPrimitiveValue__SWIG_2(const char16_t* s) { return give(new PrimitiveValue(String, 0, str(s))); }
+EXPORT int MgHttpPrimitiveValue_GetType(void* p) { return as<PrimitiveValue>(p)->type; }
+EXPORT Bool MgHttpPrimitiveValue_GetBoolValue(void* p) {
+  auto v = typed(p, Boolean, "MgHttpPrimitiveValue.GetBoolValue");
+  return v ? v->number : 0;
+}
+EXPORT int MgHttpPrimitiveValue_GetIntegerValue(void* p) {
+  auto v = typed(p, Integer, "MgHttpPrimitiveValue.GetIntegerValue");
+  return v ? v->number : 0;
+}
+EXPORT char16_t* MgHttpPrimitiveValue_GetStringValue(void* p) {
+  auto v = typed(p, String, "MgHttpPrimitiveValue.GetStringValue");
+  return v ? out(v->text) : nullptr;
+}
+EXPORT char16_t* MgHttpPrimitiveValue_ToString(void* p) {
+  auto v = as<PrimitiveValue>(p);
+  return out(v->type == Boolean ? (v->number ? "true" : "false") : v->type == Integer ? std::to_string(v->number) : v->text);
+}
+
+// MgHttpResult, MgHttpResponse
+struct Result : Obj {
+  int status = 200;
+  std::string statusMessage = "OK", error, detail, contentType;
+  Ref<> object;
+  Result() : Obj(MgHttpResult_id) {}
+};
+struct Response : Obj {
+  Ref<Store> header = new Store(MgHttpHeader_id);
+  Ref<Result> result = new Result;
+  Response() : Obj(MgHttpResponse_id) {}
+};
+
+#define MG_RESULT_TEXT(Name, f) \
+  EXPORT char16_t* MgHttpResult_Get##Name(void* p) { return out(as<Result>(p)->f); } \
+  EXPORT void MgHttpResult_Set##Name(void* p, const char16_t* v) { as<Result>(p)->f = str(v); }
+MG_RESULT_TEXT(ErrorMessage, error)
+MG_RESULT_TEXT(DetailedErrorMessage, detail)
+MG_RESULT_TEXT(HttpStatusMessage, statusMessage)
+EXPORT int MgHttpResult_GetStatusCode(void* p) { return as<Result>(p)->status; }
+EXPORT void MgHttpResult_SetStatusCode(void* p, int status) { as<Result>(p)->status = status; }
+EXPORT char16_t* MgHttpResult_GetResultContentType(void* p) { return out(as<Result>(p)->contentType); }
+EXPORT void* MgHttpResult_GetResultObject(void* p) { return give(as<Result>(p)->object.get()); }
+EXPORT void MgHttpResult_SetResultObject(void* p, void* object, const char16_t* contentType) {
+  auto r = as<Result>(p);
+  r->object = static_cast<Obj*>(object);
+  r->contentType = str(contentType);
+}
+
+EXPORT void* new_MgHttpResponse() { return give(new Response); }
+EXPORT void* MgHttpResponse_GetHeader(void* p) { return give(as<Response>(p)->header.get()); }
+EXPORT void* MgHttpResponse_GetResult(void* p) { return give(as<Response>(p)->result.get()); }
+
+// Answers the operation the OPERATION parameter names, through the in-process site and feature service.
+EXPORT void* MgHttpRequest_Execute(void* p) {
+  auto q = as<Request>(p);
+  auto response = new Response;
+  auto r = response->result.get();
+  std::string missing;
+  auto param = [&](const char* name) {
+    auto e = q->param->find(name);
+    if (!e && missing.empty()) missing = name;
+    return e ? e->values[0] : "";
+  };
+  auto fail = [&](int status, const std::string& why) {
+    r->status = status;
+    r->statusMessage = status == 400 ? "Bad Request" : "Unauthorized";
+    r->error = why;
+    r->detail = "MgHttpRequest.Execute (" + q->agentUri + "): " + why + "; the operations are CREATESESSION (USERNAME, PASSWORD) and GETFEATUREPROVIDERS";
+  };
+  auto answer = [&](Obj* object, const char* contentType) {
+    r->object = object;
+    r->contentType = contentType;
+    response->header->entries.push_back({"Content-Type", "", {contentType}});
+  };
+  std::string operation = param("OPERATION"), user, password, session;
+  if (operation == "CREATESESSION") user = param("USERNAME"), password = param("PASSWORD");
+  if (!missing.empty()) fail(400, "the parameter " + missing + " is missing");
+  else if (operation == "GETFEATUREPROVIDERS") answer(new ByteReader(featureProvidersXml(), "text/xml"), "text/xml");
+  else if (operation != "CREATESESSION") fail(400, "the operation " + operation + " is unknown");
+  else if ((session = openSession(user, password)).empty()) fail(401, "the user name or the password is wrong");
+  else answer(new PrimitiveValue(String, 0, session), "text/plain");
+  return give(response);
+}
