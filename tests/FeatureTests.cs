@@ -101,9 +101,10 @@ public class FeatureTests {
   [Fact]
   public void UpdateFeaturesCountsInsertsAndDeletes() {
     var res = Create("Update");
-    var row = Props(new MgInt32Property("Id", 5), new MgStringProperty("Name", "Elm St"), new MgDoubleProperty("Area", 50));
+    var row = Props(new MgInt32Property("Id", 5), new MgStringProperty("Name", "Émile St"), new MgDoubleProperty("Area", 50));
     Assert.Equal(new[] { 4, 1, 2 }, Update(res, new MgInsertFeatures("Parcels", Batch()), new MgInsertFeatures("Parcels", row), new MgDeleteFeatures("Parcels", "Area = 80")));
     Assert.Equal(new[] { 1, 3, 5 }, Ids(Select(res, "")));
+    Assert.Equal(new[] { 5 }, Ids(Select(res, "Name LIKE '_mile%'")));
   }
 
   [Fact]
@@ -122,7 +123,7 @@ public class FeatureTests {
       ["Area = 80"] = new[] { 2, 4 }, ["Area <> 80"] = new[] { 1, 3 }, ["Area < 120.5"] = new[] { 2, 4 }, ["Area <= 120.5"] = new[] { 1, 2, 4 },
       ["Area > 120.5"] = new[] { 3 }, ["Area >= 120.5"] = new[] { 1, 3 }, ["Name LIKE 'Main%'"] = new[] { 1, 3 }, ["Name like 'M_ll Rd'"] = new[] { 2 }, ["Area = 80 AND Name = 'Oak St'"] = new[] { 4 }, ["Id = 1 OR Area < 100"] = new[] { 1, 2, 4 },
       ["Id = 1 OR Id = 2 AND Name = 'x'"] = new[] { 1 }, ["(Id = 1 OR Id = 2) AND Name = 'Mill Rd'"] = new[] { 2 },
-      ["Built > '2001'"] = new[] { 1, 2, 4 }, ["Name <> 'O''Brien'"] = new[] { 1, 2, 3, 4 },
+      ["Built < '2003'"] = new[] { 1, 2 }, ["Name <> 'O''Brien'"] = new[] { 1, 2, 3, 4 },
     };
     foreach (var c in cases) Assert.True(c.Value.SequenceEqual(Ids(Select(res, c.Key))), c.Key);
     var o = new MgFeatureQueryOptions();
