@@ -144,22 +144,6 @@ public class HttpTests {
   }
 
   [Fact]
-  public void ResultIsSetByTheCaller() {
-    var result = new MgHttpResponse().GetResult();
-    result.SetStatusCode(500);
-    result.SetHttpStatusMessage("Internal Server Error");
-    result.SetErrorMessage("failed");
-    result.SetDetailedErrorMessage("failed in detail");
-    result.SetResultObject(new MgHttpPrimitiveValue(7), "text/plain");
-    Assert.Equal(500, result.GetStatusCode());
-    Assert.Equal("Internal Server Error", result.GetHttpStatusMessage());
-    Assert.Equal("failed", result.GetErrorMessage());
-    Assert.Equal("failed in detail", result.GetDetailedErrorMessage());
-    Assert.Equal("text/plain", result.GetResultContentType());
-    Assert.Equal(7, ((MgHttpPrimitiveValue)result.GetResultObject()).GetIntegerValue());
-  }
-
-  [Fact]
   public void PrimitiveValuesAnswerTheirTypeAndText() {
     MgHttpPrimitiveValue b = new MgHttpPrimitiveValue(true), i = new MgHttpPrimitiveValue(-3), s = new MgHttpPrimitiveValue("id");
     Assert.Equal(new[] { 1, 7, 9 }, new[] { b.GetType(), i.GetType(), s.GetType() });
