@@ -1,3 +1,4 @@
+// Part of the stand-in for MapGuide's native library and server (see MapGuideApi.cpp).
 // The drawing service: a drawing source Library://Path/Name.DrawingSource is the folder Path/Name.DrawingSource
 // under the folder named by the environment variable MAPGUIDE_REPOSITORY. Its subfolders are its sections;
 // a section's files are its resources, named "section/file", and its files "<layer>.layer" its layers; the file

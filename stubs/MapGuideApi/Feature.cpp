@@ -1,3 +1,4 @@
+// Part of the stand-in for MapGuide's native library and server (see MapGuideApi.cpp).
 // The feature service: an in-memory repository of feature sources made with MgCreateSdfParams, their classes and
 // features, attribute filters, selects, aggregates, SQL, schemas, WFS, spatial contexts, long transactions, readers.
 // Numbers of its own: reader types FeatureReader 0, DataReader 1, SqlDataReader 2; extent type Dynamic 1 (the

@@ -1,3 +1,4 @@
+// Part of the stand-in for MapGuide's native library and server (see MapGuideApi.cpp).
 // Geometry: coordinates, the geometry factory and the geometries it builds, geometry collections,
 // coordinate iterators, envelopes and MgGeometryTypeInfo.
 // Numbers of its own: coordinate dimensions XY 0, XYZ 1, XYM 2, XYZM 3 (Z adds 1, M adds 2);

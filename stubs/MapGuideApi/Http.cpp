@@ -1,3 +1,4 @@
+// Part of the stand-in for MapGuide's native library and server (see MapGuideApi.cpp).
 // HTTP requests: MgHttpRequest with its parameters, headers and metadata, Execute, MgHttpResponse, MgHttpResult
 // and MgHttpPrimitiveValue. Numbers of its own: primitive value types Boolean 1, Integer 7, String 9 (the property
 // type numbers); status codes 200 OK, 400 Bad Request, 401 Unauthorized. A date header is an HTTP date

@@ -1,3 +1,4 @@
+// Part of the stand-in for MapGuide's native library and server (see MapGuideApi.cpp).
 // The site: one in-process site (users, groups, roles, servers, sessions), MgSite, MgSiteConnection
 // and the services it makes, MgSiteInfo, MgUserInformation and the warnings of sites and services.
 // Numbers of its own: MgSiteInfo port types Site 0, Client 1, Admin 2, status Ok 0; the site server's

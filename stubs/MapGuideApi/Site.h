@@ -1,3 +1,4 @@
+// Part of the stand-in for MapGuide's native library and server (see MapGuideApi.cpp).
 // The site (Site.cpp): what the feature, drawing and HTTP parts use of it.
 #pragma once
 #include "MapGuideApi.h"

@@ -1,3 +1,4 @@
+// Part of the stand-in for MapGuide's native library and server (see MapGuideApi.cpp).
 // Values: MgDateTime, property values and their collections, property definitions, feature commands and their
 // collection, query and aggregate options, MgCreateSdfParams, MgPlotSpecification, MgDwfVersion,
 // MgPackageStatusInformation, MgResourceIdentifier, and MgRaster (never made here).

@@ -1,3 +1,4 @@
+// Part of the stand-in for MapGuide's native library and server (see MapGuideApi.cpp).
 // Values (Values.cpp) that the feature service reads: dates, properties, definitions, commands, options, params.
 #pragma once
 #include "MapGuideApi.h"
