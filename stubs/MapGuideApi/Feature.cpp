@@ -494,12 +494,6 @@ bool provider(const char16_t* name, Error& e) {
   return false;
 }
 
-StringList* strings(const std::vector<std::string>& items) {
-  auto l = new StringList(MgStringCollection_id);
-  l->items = items;
-  return l;
-}
-
 ObjList* describe(void* res, const char16_t* schema, void* names, Error& e) {
   auto s = inSchema(res, str(schema), e);
   if (!s) return nullptr;
@@ -565,7 +559,7 @@ EXPORT void* MgFeatureService_GetConnectionPropertyValues(void* p, const char16_
   if (provider(name, e) && str(property) != "File") e.set(MgObjectNotFoundException_id, "OSGeo.SDF has no connection property " + str(property));
   std::vector<std::string> names;
   for (auto& s : sources) names.push_back(s.first);
-  return answer(e.cls ? nullptr : strings(names), e, "MgFeatureService.GetConnectionPropertyValues");
+  return answer(e.cls ? nullptr : stringList(names), e, "MgFeatureService.GetConnectionPropertyValues");
 }
 
 EXPORT void* MgFeatureService_EnumerateDataStores(void* p, const char16_t* name, const char16_t* partial) {
@@ -658,13 +652,13 @@ EXPORT int MgFeatureService_ExecuteSqlNonQuery(void* p, void* res, const char16_
 EXPORT void* MgFeatureService_GetSchemas(void* p, void* res) {
   Error e;
   auto s = source(res, e);
-  return answer(s ? strings({s->schema}) : nullptr, e, "MgFeatureService.GetSchemas");
+  return answer(s ? stringList({s->schema}) : nullptr, e, "MgFeatureService.GetSchemas");
 }
 
 EXPORT void* MgFeatureService_GetClasses(void* p, void* res, const char16_t* schema) {
   Error e;
   auto s = inSchema(res, str(schema), e);
-  return answer(s ? strings(classNames(s, nullptr)) : nullptr, e, "MgFeatureService.GetClasses");
+  return answer(s ? stringList(classNames(s, nullptr)) : nullptr, e, "MgFeatureService.GetClasses");
 }
 
 EXPORT void* MgFeatureService_GetClassDefinition(void* p, void* res, const char16_t* schema, const char16_t* cls) {

@@ -52,15 +52,10 @@ static Bool drop(void* p, const char16_t* name) {
   if (e) s->entries.erase(s->entries.begin() + (e - s->entries.data()));
   return e != nullptr;
 }
-static void* strings(const std::vector<std::string>& items) {
-  auto l = new StringList(MgStringCollection_id);
-  l->items = items;
-  return give(l);
-}
 static void* names(void* p) {
   std::vector<std::string> n;
   for (auto& e : store(p)->entries) n.push_back(e.name);
-  return strings(n);
+  return give(stringList(n));
 }
 
 #define MG_STORE(Cls, Add, Remove, Get, Set, Names) \
@@ -87,7 +82,7 @@ EXPORT Bool MgHttpRequestParam_SetParameterType(void* p, const char16_t* name, c
 
 EXPORT void* MgHttpHeader_GetHeaders(void* p, const char16_t* name) {
   auto e = store(p)->find(str(name));
-  return strings(e ? e->values : std::vector<std::string>());
+  return give(stringList(e ? e->values : std::vector<std::string>()));
 }
 EXPORT int MgHttpHeader_GetIntHeader(void* p, const char16_t* name) {
   std::string v = store(p)->value(str(name));

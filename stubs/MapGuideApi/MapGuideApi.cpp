@@ -131,6 +131,12 @@ EXPORT char16_t* MgByteReader_ToString(void* p) { return out(as<ByteReader>(p)->
 EXPORT char16_t* MgByteReader_GetMimeType(void* p) { return out(as<ByteReader>(p)->mimeType); }
 
 // Collections: the MgCollection base, and the list members each collection class has.
+StringList* stringList(const std::vector<std::string>& items) {
+  auto l = new StringList(MgStringCollection_id);
+  l->items = items;
+  return l;
+}
+
 std::string itemXml(const std::string& s) { return "<Item>" + xmlEscape(s) + "</Item>"; }
 std::string itemXml(int i) { return "<Item>" + std::to_string(i) + "</Item>"; }
 std::string itemXml(const Ref<>& o) { return o->xml(); }

@@ -280,6 +280,9 @@ typedef List<std::string> StringList;
 typedef List<int> IntList;
 typedef List<Ref<>> ObjList;
 
+// A new MgStringCollection holding items.
+StringList* stringList(const std::vector<std::string>& items);
+
 // The list members of the collection classes, for items of type V passed in as In and out as Out.
 inline std::string in(const char16_t* s) { return str(s); }
 inline int in(int i) { return i; }
