@@ -77,6 +77,16 @@ public class CollectionTests {
     Assert.Equal("<IntCollection><Item>4</Item></IntCollection>", ((MgCollection)i).ToXml().ToString());
     Assert.Equal("<DisposableCollection><StringCollection><Item>a&lt;b</Item></StringCollection></DisposableCollection>", d.ToXml().ToString());
     Assert.Equal("text/xml", s.ToXml().GetMimeType());
+    var p = new MgPropertyCollection();
+    p.Add(new MgInt32Property("ID", 7));
+    p.Add(new MgStringProperty("Owner", "Ann & Bob"));
+    p.Add(new MgDoubleProperty("Area", 12.5));
+    p.Add(new MgDateTimeProperty("Built", new MgDateTime(2024, 2, 29)));
+    p.Add(new MgDateTimeProperty("Sold", null));
+    Assert.Equal("<PropertyCollection><Int32Property><Name>ID</Name><Value>7</Value></Int32Property>" +
+      "<StringProperty><Name>Owner</Name><Value>Ann &amp; Bob</Value></StringProperty><DoubleProperty><Name>Area</Name><Value>12.5</Value></DoubleProperty>" +
+      "<DateTimeProperty><Name>Built</Name><Value>2024-02-29</Value></DateTimeProperty><DateTimeProperty><Name>Sold</Name><Null/></DateTimeProperty></PropertyCollection>",
+      p.ToXml().ToString());
   }
 
   [Fact]

@@ -129,16 +129,6 @@ Ref<> copy(const Ref<>& o) {
   return o;
 }
 
-std::string text(const PropertyValue& v) {
-  switch (v.type) {
-    case 3: return static_cast<DateTime*>(v.object.get())->text();
-    case 5: return fmt(v.number);
-    case 6: case 7: case 8: return std::to_string(v.integer);
-    case 13: return static_cast<ByteReader*>(v.object.get())->contents;
-    default: return v.text;
-  }
-}
-
 // A value as filters, orderings and aggregates compare it: a number, or text.
 struct Val {
   bool null = true, isText = false;

@@ -127,6 +127,21 @@ MG_VALUE(MgDateTimeProperty, 3, void*, void*, object)
 MG_VALUE(MgGeometryProperty, 13, void*, void*, object)
 MG_VALUE(MgRasterProperty, 14, void*, void*, object)
 
+std::string text(const PropertyValue& v) {
+  switch (v.type) {
+    case 3: return static_cast<DateTime*>(v.object.get())->text();
+    case 5: return fmt(v.number);
+    case 6: case 7: case 8: return std::to_string(v.integer);
+    case 13: return static_cast<ByteReader*>(v.object.get())->contents;
+    default: return v.text;
+  }
+}
+
+std::string PropertyValue::xml() const {
+  std::string tag = className(classId) + 2;
+  return "<" + tag + "><Name>" + xmlEscape(name) + "</Name>" + (null ? "<Null/>" : "<Value>" + xmlEscape(::text(*this)) + "</Value>") + "</" + tag + ">";
+}
+
 #define MG_PROPERTY_TYPE(Cls) EXPORT short Cls##_GetPropertyType(void* p) { return as<Property>(p)->type; }
 MG_PROPERTY_TYPE(MgProperty)
 MG_PROPERTY_TYPE(MgInt16Property)

@@ -29,7 +29,9 @@ struct PropertyValue : Property {
   std::string text;       // String
   Ref<> object;           // DateTime (a DateTime), Geometry (an MgByteReader), Raster
   using Property::Property;
+  std::string xml() const override;  // <Int32Property><Name>ID</Name><Value>7</Value></Int32Property>, <Null/> for a null value
 };
+std::string text(const PropertyValue& v);  // a value that is not null as the stand-in prints it: numbers, text, a date, a geometry's bytes
 
 struct PropertyDefinition : Property {
   std::string description, qualifiedName;
