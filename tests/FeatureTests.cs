@@ -192,6 +192,47 @@ public class FeatureTests {
   }
 
   [Fact]
+  public void SelectAggregateGroupsAndFiltersTheGroups() {
+    var res = Parcels("Group");
+    Update(res, new MgInsertFeatures("Parcels", Props(new MgInt32Property("Id", 5))));
+    var o = new MgFeatureAggregateOptions();
+    o.AddFeatureProperty("Area");
+    o.AddComputedProperty("N", "COUNT(Id)");
+    o.AddComputedProperty("Ids", "SUM(Id)");
+    o.SetGroupingFilter(Names("Area"), "");
+    string Groups() {
+      var groups = new List<string>();
+      for (var r = fs.SelectAggregate(res, "Parcels", o); r.ReadNext();)
+        groups.Add($"{(r.IsNull("Area") ? "null" : r.GetDouble("Area").ToString())} {r.GetInt64("N")} {r.GetDouble("Ids")}");
+      return string.Join(", ", groups);
+    }
+    Assert.Equal("120.5 1 1, 80 2 6, 200 1 3, null 1 5", Groups());
+    o.SetGroupingFilter(Names("Area"), "N > 1 AND Area < 100");
+    Assert.Equal("80 2 6", Groups());
+    o.SetGroupingFilter(Names("Area"), "Owner > 1");
+    Assert.Throws<MgFdoException>(() => Groups());
+  }
+
+  [Fact]
+  public void SelectFeaturesComputesArithmetic() {
+    var res = Parcels("Computed");
+    Update(res, new MgInsertFeatures("Parcels", Props(new MgInt32Property("Id", 5))));
+    var o = new MgFeatureQueryOptions();
+    o.AddFeatureProperty("Id");
+    o.AddComputedProperty("Twice", "Area * 2 + 1");
+    o.AddComputedProperty("Half", "(Area-Id) / 2");
+    var rows = new List<string>();
+    for (var r = fs.SelectFeatures(res, "Parcels", o); r.ReadNext();)
+      rows.Add(r.IsNull("Twice") ? "null" : $"{r.GetDouble("Twice")} {r.GetDouble("Half")}");
+    Assert.Equal(new[] { "242 59.75", "161 39", "401 98.5", "161 38", "null" }, rows);
+    foreach (var bad in new[] { "Name * 2", "Area +", "(Area * 2", "Owner + 1" }) {
+      var b = new MgFeatureQueryOptions();
+      b.AddComputedProperty("X", bad);
+      Assert.Throws<MgFdoException>(() => fs.SelectFeatures(res, "Parcels", b));
+    }
+  }
+
+  [Fact]
   public void SqlSelectsAndDeletes() {
     var res = Parcels("Sql");
     var r = fs.ExecuteSqlQuery(res, "SELECT Id, Name FROM Parcels WHERE Name LIKE '%St'");

@@ -182,8 +182,19 @@ bool holds(const Node* n, const Row& r) {
   return o == "=" ? !c : o == "<>" ? c != 0 : o == "<" ? c < 0 : o == "<=" ? c <= 0 : o == ">" ? c > 0 : c >= 0;
 }
 
+// The value of an arithmetic expression for a feature: a number, or null when an operand is.
+Val calc(const Node& n, const Row& r) {
+  if (n.op.empty()) return operand(n, r);
+  Val x = calc(*n.a, r), y = calc(*n.b, r);
+  char o = n.op[0];
+  x.n = o == '+' ? x.n + y.n : o == '-' ? x.n - y.n : o == '*' ? x.n * y.n : x.n / y.n;
+  x.null = x.null || y.null;
+  return x;
+}
+
 // Reads filters and the SQL the stand-in runs: property names, numbers, 'strings' ('' for a quote),
-// = <> < <= > >= LIKE, AND, OR and parentheses. Anything else is an MgFdoException.
+// = <> < <= > >= LIKE, AND, OR and parentheses; and computed expressions: + - * / over numeric properties and
+// numbers, and parentheses. Anything else is an MgFdoException.
 struct Parser {
   std::string s, tok;
   size_t i = 0;
@@ -214,7 +225,7 @@ struct Parser {
       for (kind = 'w'; j < s.size() && letter(s[j]); j++) {}
     } else if ((c == '<' && (d == '=' || d == '>')) || (c == '>' && d == '=')) {
       kind = 'o', j++;
-    } else if (strchr("=<>(),*", c)) {
+    } else if (strchr("=<>(),*+-/", c)) {
       kind = 'o';
     } else {
       return void(fail(std::string("the character ") + c + " is not understood"));
@@ -270,6 +281,31 @@ struct Parser {
     next();
     return n;
   }
+  // Arithmetic: level 0 adds and subtracts, 1 multiplies and divides, 2 reads a number, a property or parentheses.
+  // A number read with its sign after an operand ("Area-1") is a subtraction.
+  P arithmetic(int level = 0) {
+    if (level == 2) {
+      if (take("(")) {
+        P a = arithmetic();
+        return !a || take(")") ? std::move(a) : fail("a ) is missing");
+      }
+      int c = kind == 'w' ? columns->find(tok) : -1;
+      if (kind == 's' || (c >= 0 && (columns->types[c] < 5 || columns->types[c] > 8))) return fail(tok + " is not a number");
+      return operand();
+    }
+    P a = arithmetic(level + 1);
+    while (a && (kind == 'o' || (kind == 'n' && tok[0] == '-')) && strchr(level ? "*/" : "+-", tok[0])) {
+      std::string op = tok.substr(0, 1);
+      if (kind == 'n') tok.erase(0, 1);
+      else next();
+      a = join(op, std::move(a), arithmetic(level + 1));
+    }
+    return a;
+  }
+  P expression() {
+    P a = arithmetic();
+    return kind ? fail("the expression goes on at " + tok) : std::move(a);
+  }
   // The rest of the text as a filter: none (every feature) when there is no text.
   P filter() {
     if (!kind) return nullptr;
@@ -321,16 +357,21 @@ ClassDef* definition(const std::string& name, const Table& t) {
   return d;
 }
 
-// The features of t that the filter keeps, ordered, with the properties named (all when none).
-Reader* rows(int id, const Table& t, const Node* where, const std::vector<std::string>& names, const std::vector<std::string>& order, bool descending, Error& e) {
-  std::vector<int> cols, keys;
-  auto index = [&](const std::string& n) {
-    int c = t.find(n);
-    if (c < 0) e.set(MgObjectNotFoundException_id, "the class has no property " + n);
-    return c;
-  };
-  for (auto& n : names) cols.push_back(index(n));
-  for (auto& n : order) keys.push_back(index(n));
+// The columns of the properties named.
+std::vector<int> indexes(const Columns& t, const std::vector<std::string>& names, Error& e) {
+  std::vector<int> r;
+  for (auto& n : names) {
+    r.push_back(t.find(n));
+    if (r.back() < 0) e.set(MgObjectNotFoundException_id, "the class has no property " + n);
+  }
+  return r;
+}
+
+typedef std::vector<std::pair<std::string, P>> Computed;  // alias, arithmetic expression
+
+// The features of t that the filter keeps, ordered, with the properties named (all when none) and the computed ones.
+Reader* rows(int id, const Table& t, const Node* where, const std::vector<std::string>& names, const std::vector<std::string>& order, bool descending, const Computed& computed, Error& e) {
+  auto cols = indexes(t, names, e), keys = indexes(t, order, e);
   if (e.cls) return nullptr;
   if (names.empty()) for (size_t c = 0; c < t.names.size(); c++) cols.push_back(c);
   std::vector<const Row*> kept;
@@ -341,18 +382,36 @@ Reader* rows(int id, const Table& t, const Node* where, const std::vector<std::s
   });
   auto r = new Reader(id);
   for (int c : cols) r->add(t.names[c], t.types[c]);
+  for (auto& x : computed) r->add(x.first, 5);
   for (auto row : kept) {
     r->rows.emplace_back();
     for (int c : cols) r->rows.back().push_back((*row)[c]);
+    for (auto& [alias, x] : computed) {
+      Val v = calc(*x, *row);
+      auto n = v.null ? nullptr : new PropertyValue(MgDoubleProperty_id, alias, 5);
+      if (n) n->number = v.n;
+      r->rows.back().push_back(n);
+    }
   }
   return r;
 }
 
-// Replaces the reader's features by one row of the computed properties: COUNT, MIN, MAX, SUM or AVG of a property.
-void aggregate(Reader& r, const std::vector<std::pair<std::string, std::string>>& computed, Error& e) {
+// What tells a value apart from others in a key: its text, or a mark of its own for null.
+std::string key(const PropertyValue* v) {
+  Val x = val(v);
+  return (x.null ? "\1" : x.s) + '\0';
+}
+
+// Replaces the reader's features, which hold all the class's properties, by one row per group of features with the
+// same values of the grouping properties (all the features in one group when there are none): the selected
+// properties of the group's first feature, and the computed ones over the group: COUNT, MIN, MAX, SUM or AVG of a
+// property. The group filter, read against the rows, keeps those for which it holds.
+void aggregate(Reader& r, const AggregateOptions& a, Error& e) {
+  auto selected = indexes(r, a.properties, e), keys = indexes(r, a.groupBy, e);
   Columns cols;
-  Row result;
-  for (auto& [alias, expression] : computed) {
+  for (int c : selected) if (c >= 0) cols.add(r.names[c], r.types[c]);
+  std::vector<std::pair<std::string, int>> functions;  // name, column
+  for (auto& [alias, expression] : a.computed) {
     Parser p(expression, &r, e);
     std::string f = p.kind == 'w' ? upper(p.tok) : "";
     p.next();
@@ -364,36 +423,57 @@ void aggregate(Reader& r, const std::vector<std::pair<std::string, std::string>>
     short type = r.types[c];
     bool sum = f == "SUM" || f == "AVG";
     if (sum && (type < 5 || type > 8)) return e.set(MgFdoException_id, f + " needs numbers; " + r.names[c] + " is a " + typeNames[type]);
-    long long count = 0;
-    double total = 0;
-    Ref<PropertyValue> best;
-    for (auto& row : r.rows) {
-      Val v = val(row[c].get());
-      if (v.null) continue;
-      count++, total += v.n;
-      int d = best ? compare(v, val(best.get())) : 0;
-      if (!best || (f == "MIN" ? d < 0 : d > 0)) best = row[c];
-    }
-    PropertyValue* v = nullptr;
-    if (f == "COUNT") v = new PropertyValue(MgInt64Property_id, alias, 8), v->integer = count;
-    else if (f == "SUM" || (sum && count)) v = new PropertyValue(MgDoubleProperty_id, alias, 5), v->number = f == "SUM" ? total : total / count;
+    functions.emplace_back(f, c);
     cols.add(alias, f == "COUNT" ? 8 : sum ? 5 : type);
-    result.push_back(v ? Ref<PropertyValue>(v) : best);
+  }
+  Parser p(a.groupFilter, &cols, e);
+  P having = p.filter();
+  if (e.cls) return;
+  std::vector<std::vector<const Row*>> groups(keys.empty());
+  std::map<std::string, size_t> at{{"", 0}};  // with no grouping properties, the key "" of the one group
+  for (auto& row : r.rows) {
+    std::string k;
+    for (int c : keys) k += key(row[c].get());
+    auto i = at.emplace(k, groups.size());
+    if (i.second) groups.emplace_back();
+    groups[i.first->second].push_back(&row);
+  }
+  std::vector<Row> result;
+  for (auto& g : groups) {
+    Row out;
+    for (int c : selected) out.push_back(g.empty() ? nullptr : (*g[0])[c]);
+    for (size_t k = 0; k < functions.size(); k++) {
+      auto& [f, c] = functions[k];
+      bool sum = f == "SUM" || f == "AVG";
+      long long count = 0;
+      double total = 0;
+      Ref<PropertyValue> best;
+      for (auto row : g) {
+        Val v = val((*row)[c].get());
+        if (v.null) continue;
+        count++, total += v.n;
+        int d = best ? compare(v, val(best.get())) : 0;
+        if (!best || (f == "MIN" ? d < 0 : d > 0)) best = (*row)[c];
+      }
+      auto& alias = cols.names[selected.size() + k];
+      PropertyValue* v = nullptr;
+      if (f == "COUNT") v = new PropertyValue(MgInt64Property_id, alias, 8), v->integer = count;
+      else if (f == "SUM" || (sum && count)) v = new PropertyValue(MgDoubleProperty_id, alias, 5), v->number = f == "SUM" ? total : total / count;
+      out.push_back(v ? Ref<PropertyValue>(v) : best);
+    }
+    if (holds(having.get(), out)) result.push_back(out);
   }
   static_cast<Columns&>(r) = cols;
-  r.rows = {result};
+  r.rows = result;
 }
 
 void distinct(Reader& r) {
   std::set<std::string> seen;
   std::vector<Row> kept;
   for (auto& row : r.rows) {
-    std::string key;
-    for (auto& v : row) {
-      Val x = val(v.get());
-      key += (x.null ? "\1" : x.s) + '\0';
-    }
-    if (seen.insert(key).second) kept.push_back(row);
+    std::string k;
+    for (auto& v : row) k += key(v.get());
+    if (seen.insert(k).second) kept.push_back(row);
   }
   r.rows = kept;
 }
@@ -410,13 +490,14 @@ Reader* query(void* res, const std::string& cls, void* options, const std::strin
   auto& wkt = s->context.coordinateSystemWkt;
   if (o->spatialGeometry) e.set(MgNotImplementedException_id, "the stand-in has no geometry decoder for the spatial filter");
   if (!system.empty() && system != wkt && system != systemName(wkt)) e.set(MgNotImplementedException_id, "the stand-in cannot transform geometries to " + system);
-  if (!a && !o->computed.empty()) e.set(MgNotImplementedException_id, "the stand-in computes properties in SelectAggregate only");
-  if (a && !a->groupBy.empty()) e.set(MgNotImplementedException_id, "the stand-in does not group");
+  Computed computed;
+  if (!a) for (auto& [alias, x] : o->computed) computed.emplace_back(alias, Parser(x, t, e).expression());
   Parser p(o->filter, t, e);
   P where = p.filter();
   if (e.cls) return nullptr;
-  auto r = rows(id, *t, where.get(), o->properties, o->orderBy, o->orderOption == 1, e);
-  if (r && a && !a->computed.empty()) aggregate(*r, a->computed, e);
+  bool grouped = a && (!a->computed.empty() || !a->groupBy.empty());
+  auto r = rows(id, *t, where.get(), grouped ? std::vector<std::string>() : o->properties, o->orderBy, o->orderOption == 1, computed, e);
+  if (r && grouped) aggregate(*r, *a, e);
   else if (r && a && a->distinct) distinct(*r);
   if (!e.cls) return r;
   delete r;
@@ -626,7 +707,7 @@ EXPORT void* MgFeatureService_ExecuteSqlQuery(void* p, void* res, const char16_t
   std::vector<std::string> names;
   P where;
   auto t = statement(source(res, e), str(sql), true, names, where, e);
-  auto r = t ? rows(MgSqlDataReader_id, *t, where.get(), names, {}, false, e) : nullptr;
+  auto r = t ? rows(MgSqlDataReader_id, *t, where.get(), names, {}, false, {}, e) : nullptr;
   return answer(r, e, "MgFeatureService.ExecuteSqlQuery");
 }
 
