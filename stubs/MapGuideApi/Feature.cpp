@@ -136,10 +136,13 @@ struct Val {
   std::string s;
 };
 
+// Double, Int16, Int32 and Int64 are numbers.
+bool numeric(short type) { return type >= 5 && type <= 8; }
+
 Val val(const PropertyValue* v) {
   Val r;
   if (!v || v->null) return r;
-  r.null = false, r.isText = v->type < 5 || v->type > 8, r.n = v->type == 5 ? v->number : v->integer, r.s = text(*v);
+  r.null = false, r.isText = !numeric(v->type), r.n = v->type == 5 ? v->number : v->integer, r.s = text(*v);
   return r;
 }
 
@@ -290,7 +293,7 @@ struct Parser {
         return !a || take(")") ? std::move(a) : fail("a ) is missing");
       }
       int c = kind == 'w' ? columns->find(tok) : -1;
-      if (kind == 's' || (c >= 0 && (columns->types[c] < 5 || columns->types[c] > 8))) return fail(tok + " is not a number");
+      if (kind == 's' || (c >= 0 && !numeric(columns->types[c]))) return fail(tok + " is not a number");
       return operand();
     }
     P a = arithmetic(level + 1);
@@ -422,7 +425,7 @@ void aggregate(Reader& r, const AggregateOptions& a, Error& e) {
     int c = arg->column;
     short type = r.types[c];
     bool sum = f == "SUM" || f == "AVG";
-    if (sum && (type < 5 || type > 8)) return e.set(MgFdoException_id, f + " needs numbers; " + r.names[c] + " is a " + typeNames[type]);
+    if (sum && !numeric(type)) return e.set(MgFdoException_id, f + " needs numbers; " + r.names[c] + " is a " + typeNames[type]);
     functions.emplace_back(f, c);
     cols.add(alias, f == "COUNT" ? 8 : sum ? 5 : type);
   }
