@@ -199,12 +199,12 @@ public class MgCoordinateSystemDatum : MgGuardDisposable {
 
   public virtual SWIGTYPE_p_UINT8 SerializeFrom(SWIGTYPE_p_UINT8 pStream) {
     global::System.IntPtr cPtr = MapGuideApiPINVOKE.MgCoordinateSystemDatum_SerializeFrom(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream));
-    return (cPtr == global::System.IntPtr.Zero) ? null : (SWIGTYPE_p_UINT8) MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
+    return (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_UINT8(cPtr, false);
   }
 
   public virtual SWIGTYPE_p_UINT8 SerializeTo(SWIGTYPE_p_UINT8 pStream) {
     global::System.IntPtr cPtr = MapGuideApiPINVOKE.MgCoordinateSystemDatum_SerializeTo(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream));
-    return (cPtr == global::System.IntPtr.Zero) ? null : (SWIGTYPE_p_UINT8) MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
+    return (cPtr == global::System.IntPtr.Zero) ? null : new SWIGTYPE_p_UINT8(cPtr, false);
   }
 
   public virtual int GetSizeSerialized() {

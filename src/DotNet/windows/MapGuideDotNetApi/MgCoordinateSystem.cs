@@ -579,12 +579,14 @@ namespace OSGeo.MapGuide
 
         public virtual SWIGTYPE_p_UINT8 SerializeFrom(SWIGTYPE_p_UINT8 pStream)
         {
-            return Wrap<SWIGTYPE_p_UINT8>(MapGuideApiPINVOKE.MgCoordinateSystem_SerializeFrom(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream)));
+            IntPtr c = MapGuideApiPINVOKE.MgCoordinateSystem_SerializeFrom(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream));
+            return c == IntPtr.Zero ? null : new SWIGTYPE_p_UINT8(c, false);
         }
 
         public virtual SWIGTYPE_p_UINT8 SerializeTo(SWIGTYPE_p_UINT8 pStream)
         {
-            return Wrap<SWIGTYPE_p_UINT8>(MapGuideApiPINVOKE.MgCoordinateSystem_SerializeTo(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream)));
+            IntPtr c = MapGuideApiPINVOKE.MgCoordinateSystem_SerializeTo(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream));
+            return c == IntPtr.Zero ? null : new SWIGTYPE_p_UINT8(c, false);
         }
 
         public virtual int GetSizeSerialized()
