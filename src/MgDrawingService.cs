@@ -72,10 +72,10 @@ public class MgDrawingService : MgService {
   }
 
   public virtual string GetCoordinateSpace(MgResourceIdentifier resource) {
-    var directorString = MapGuideApiPINVOKE.MgDrawingService_GetCoordinateSpace(swigCPtr, MgResourceIdentifier.getCPtr(resource));
-    var returnString = System.Runtime.InteropServices.Marshal.PtrToStringUni(directorString);
-    System.Runtime.InteropServices.Marshal.FreeCoTaskMem(directorString);
-    return returnString;
+    global::System.IntPtr cPtr = MapGuideApiPINVOKE.MgDrawingService_GetCoordinateSpace(swigCPtr, MgResourceIdentifier.getCPtr(resource));
+    string ret = Marshal.PtrToStringUni(cPtr);
+    Marshal.FreeCoTaskMem(cPtr);
+    return ret;
   }
 
 }

@@ -86,10 +86,10 @@ public class MgRaster : MgSerializable {
   }
 
   public string GetVerticalUnits() {
-    IntPtr tmp__ = MapGuideApiPINVOKE.MgRaster_GetVerticalUnits(swigCPtr);
-    string s__ = Marshal.PtrToStringUni(tmp__);
-    Marshal.FreeCoTaskMem(tmp__);
-    return s__;
+    IntPtr cPtr = MapGuideApiPINVOKE.MgRaster_GetVerticalUnits(swigCPtr);
+    string ret = Marshal.PtrToStringUni(cPtr);
+    Marshal.FreeCoTaskMem(cPtr);
+    return ret;
   }
 
   public int GetNullValueType() {

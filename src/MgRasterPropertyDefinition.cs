@@ -51,10 +51,10 @@ public class MgRasterPropertyDefinition : MgPropertyDefinition {
   }
 
   public string GetSpatialContextAssociation() {
-    IntPtr tmp__ = MapGuideApiPINVOKE.MgRasterPropertyDefinition_GetSpatialContextAssociation(swigCPtr);
-    string s__ = Marshal.PtrToStringUni(tmp__);
-    Marshal.FreeCoTaskMem(tmp__);
-    return s__;
+    IntPtr cPtr = MapGuideApiPINVOKE.MgRasterPropertyDefinition_GetSpatialContextAssociation(swigCPtr);
+    string ret = Marshal.PtrToStringUni(cPtr);
+    Marshal.FreeCoTaskMem(cPtr);
+    return ret;
   }
 
   public void SetReadOnly(bool value) {

@@ -42,17 +42,15 @@ public class MgSiteInfo : MgSerializable {
   }
 
   public int GetPort(int type) {
-    int ret = MapGuideApiPINVOKE.MgSiteInfo_GetPort(swigCPtr, type);
-    return ret;
+    return MapGuideApiPINVOKE.MgSiteInfo_GetPort(swigCPtr, type);
   }
 
   public int GetStatus() {
-    int ret = MapGuideApiPINVOKE.MgSiteInfo_GetStatus(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgSiteInfo_GetStatus(swigCPtr);
   }
 
-  public void SetStatus(int arg0) {
-    MapGuideApiPINVOKE.MgSiteInfo_SetStatus(swigCPtr, arg0);
+  public void SetStatus(int status) {
+    MapGuideApiPINVOKE.MgSiteInfo_SetStatus(swigCPtr, status);
   }
 
 }
