@@ -55,8 +55,7 @@ public class MgCoordinateSystemCatalog : MgGuardDisposable {
   }
 
   public virtual short GetProtectionMode() {
-    short ret = MapGuideApiPINVOKE.MgCoordinateSystemCatalog_GetProtectionMode(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemCatalog_GetProtectionMode(swigCPtr);
   }
 
   public virtual MgCoordinateSystemCategoryDictionary GetCategoryDictionary() {
@@ -110,8 +109,7 @@ public class MgCoordinateSystemCatalog : MgGuardDisposable {
   }
 
   public virtual bool AreDictionaryFilesWritable() {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemCatalog_AreDictionaryFilesWritable(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemCatalog_AreDictionaryFilesWritable(swigCPtr);
   }
 
 }

@@ -40,23 +40,19 @@ public class MgCoordinateSystemCategory : MgGuardDisposable {
   }
 
   public virtual bool IsLegalName(string sName) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemCategory_IsLegalName(swigCPtr, sName);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemCategory_IsLegalName(swigCPtr, sName);
   }
 
   public virtual bool IsValid() {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemCategory_IsValid(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemCategory_IsValid(swigCPtr);
   }
 
   public virtual bool IsUsable(MgCoordinateSystemCatalog pCatalog) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemCategory_IsUsable(swigCPtr, MgCoordinateSystemCatalog.getCPtr(pCatalog));
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemCategory_IsUsable(swigCPtr, MgCoordinateSystemCatalog.getCPtr(pCatalog));
   }
 
   public virtual bool IsSameAs(MgGuardDisposable pDef) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemCategory_IsSameAs(swigCPtr, MgGuardDisposable.getCPtr(pDef));
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemCategory_IsSameAs(swigCPtr, MgGuardDisposable.getCPtr(pDef));
   }
 
   public virtual MgCoordinateSystemCategory CreateClone() {
@@ -65,8 +61,7 @@ public class MgCoordinateSystemCategory : MgGuardDisposable {
   }
 
   public virtual int GetSize() {
-    int ret = MapGuideApiPINVOKE.MgCoordinateSystemCategory_GetSize(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemCategory_GetSize(swigCPtr);
   }
 
   public virtual MgCoordinateSystemEnum GetEnum() {
@@ -83,8 +78,7 @@ public class MgCoordinateSystemCategory : MgGuardDisposable {
   }
 
   public virtual bool HasCoordinateSystem(string sName) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemCategory_HasCoordinateSystem(swigCPtr, sName);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemCategory_HasCoordinateSystem(swigCPtr, sName);
   }
 
   public virtual void Clear() {

@@ -40,23 +40,19 @@ public class MgCoordinateSystemDatum : MgGuardDisposable {
   }
 
   public virtual bool IsLegalCode(string sCode) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalCode(swigCPtr, sCode);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalCode(swigCPtr, sCode);
   }
 
   public virtual bool IsValid() {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsValid(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsValid(swigCPtr);
   }
 
   public virtual bool IsUsable(MgCoordinateSystemCatalog pCatalog) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsUsable(swigCPtr, MgCoordinateSystemCatalog.getCPtr(pCatalog));
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsUsable(swigCPtr, MgCoordinateSystemCatalog.getCPtr(pCatalog));
   }
 
   public virtual bool IsSameAs(MgGuardDisposable pDef) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsSameAs(swigCPtr, MgGuardDisposable.getCPtr(pDef));
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsSameAs(swigCPtr, MgGuardDisposable.getCPtr(pDef));
   }
 
   public virtual string GetDescription() {
@@ -71,8 +67,7 @@ public class MgCoordinateSystemDatum : MgGuardDisposable {
   }
 
   public virtual bool IsLegalDescription(string sDesc) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalDescription(swigCPtr, sDesc);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalDescription(swigCPtr, sDesc);
   }
 
   public virtual string GetGroup() {
@@ -87,8 +82,7 @@ public class MgCoordinateSystemDatum : MgGuardDisposable {
   }
 
   public virtual bool IsLegalGroup(string sGroup) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalGroup(swigCPtr, sGroup);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalGroup(swigCPtr, sGroup);
   }
 
   public virtual string GetSource() {
@@ -103,18 +97,15 @@ public class MgCoordinateSystemDatum : MgGuardDisposable {
   }
 
   public virtual bool IsLegalSource(string sSource) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalSource(swigCPtr, sSource);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalSource(swigCPtr, sSource);
   }
 
   public virtual bool IsProtected() {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsProtected(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsProtected(swigCPtr);
   }
 
   public virtual short GetAge() {
-    short ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_GetAge(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_GetAge(swigCPtr);
   }
 
   public virtual void SetProtectMode(bool bIsProtected) {
@@ -122,8 +113,7 @@ public class MgCoordinateSystemDatum : MgGuardDisposable {
   }
 
   public virtual bool IsEncrypted() {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsEncrypted(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsEncrypted(swigCPtr);
   }
 
   public virtual void SetEncryptMode(bool bIsEncrypted) {
@@ -142,8 +132,7 @@ public class MgCoordinateSystemDatum : MgGuardDisposable {
   }
 
   public virtual bool IsLegalLocation(string sLoc) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalLocation(swigCPtr, sLoc);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalLocation(swigCPtr, sLoc);
   }
 
   public virtual string GetCountryOrState() {
@@ -158,8 +147,7 @@ public class MgCoordinateSystemDatum : MgGuardDisposable {
   }
 
   public virtual bool IsLegalCountryOrState(string sCountryOrState) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalCountryOrState(swigCPtr, sCountryOrState);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_IsLegalCountryOrState(swigCPtr, sCountryOrState);
   }
 
   public virtual string GetEllipsoid() {
@@ -208,8 +196,7 @@ public class MgCoordinateSystemDatum : MgGuardDisposable {
   }
 
   public virtual int GetSizeSerialized() {
-    int ret = MapGuideApiPINVOKE.MgCoordinateSystemDatum_GetSizeSerialized(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDatum_GetSizeSerialized(swigCPtr);
   }
 
 }

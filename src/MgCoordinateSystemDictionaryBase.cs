@@ -59,8 +59,7 @@ public class MgCoordinateSystemDictionaryBase : MgGuardDisposable {
   }
 
   public virtual int GetSize() {
-    int ret = MapGuideApiPINVOKE.MgCoordinateSystemDictionaryBase_GetSize(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDictionaryBase_GetSize(swigCPtr);
   }
 
   public virtual void Add(MgGuardDisposable pDefinition) {
@@ -81,8 +80,7 @@ public class MgCoordinateSystemDictionaryBase : MgGuardDisposable {
   }
 
   public virtual bool Has(string sName) {
-    bool ret = MapGuideApiPINVOKE.MgCoordinateSystemDictionaryBase_Has(swigCPtr, sName);
-    return ret;
+    return MapGuideApiPINVOKE.MgCoordinateSystemDictionaryBase_Has(swigCPtr, sName);
   }
 
   public virtual MgCoordinateSystemEnum GetEnum() {

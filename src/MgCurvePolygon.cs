@@ -31,51 +31,42 @@ public class MgCurvePolygon : MgRegion {
 
   public virtual MgCurveRing GetExteriorRing() {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurvePolygon_GetExteriorRing(swigCPtr);
-    MgCurveRing ret = (cPtr == IntPtr.Zero) ? null : (MgCurveRing)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCurveRing)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public virtual int GetInteriorRingCount() {
-    int ret = MapGuideApiPINVOKE.MgCurvePolygon_GetInteriorRingCount(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurvePolygon_GetInteriorRingCount(swigCPtr);
   }
 
   public virtual MgCurveRing GetInteriorRing(int index) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurvePolygon_GetInteriorRing(swigCPtr, index);
-    MgCurveRing ret = (cPtr == IntPtr.Zero) ? null : (MgCurveRing)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCurveRing)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public override int GetGeometryType() {
-    int ret = MapGuideApiPINVOKE.MgCurvePolygon_GetGeometryType(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurvePolygon_GetGeometryType(swigCPtr);
   }
 
   public override int GetDimension() {
-    int ret = MapGuideApiPINVOKE.MgCurvePolygon_GetDimension(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurvePolygon_GetDimension(swigCPtr);
   }
 
   public override bool IsEmpty() {
-    bool ret = MapGuideApiPINVOKE.MgCurvePolygon_IsEmpty(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurvePolygon_IsEmpty(swigCPtr);
   }
 
   public override bool IsClosed() {
-    bool ret = MapGuideApiPINVOKE.MgCurvePolygon_IsClosed(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurvePolygon_IsClosed(swigCPtr);
   }
 
   public override MgGeometricEntity Copy() {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurvePolygon_Copy(swigCPtr);
-    MgGeometricEntity ret = (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public override MgGeometricEntity Transform(MgTransform transform) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurvePolygon_Transform(swigCPtr, MgTransform.getCPtr(transform));
-    MgGeometricEntity ret = (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public MgCurveRing ExteriorRing {

@@ -27,14 +27,12 @@ public class MgCurvePolygonCollection : MgGuardDisposable, System.Collections.Ge
   }
 
   public virtual int GetCount() {
-    int ret = MapGuideApiPINVOKE.MgCurvePolygonCollection_GetCount(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurvePolygonCollection_GetCount(swigCPtr);
   }
 
   public virtual MgCurvePolygon GetItem(int index) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurvePolygonCollection_GetItem(swigCPtr, index);
-    MgCurvePolygon ret = (cPtr == IntPtr.Zero) ? null : (MgCurvePolygon)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCurvePolygon)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public virtual void SetItem(int index, MgCurvePolygon value) {
@@ -54,8 +52,7 @@ public class MgCurvePolygonCollection : MgGuardDisposable, System.Collections.Ge
   }
 
   public virtual bool Remove(MgCurvePolygon value) {
-    bool ret = MapGuideApiPINVOKE.MgCurvePolygonCollection_Remove(swigCPtr, MgCurvePolygon.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurvePolygonCollection_Remove(swigCPtr, MgCurvePolygon.getCPtr(value));
   }
 
   public virtual void RemoveAt(int index) {
@@ -63,13 +60,11 @@ public class MgCurvePolygonCollection : MgGuardDisposable, System.Collections.Ge
   }
 
   public virtual bool Contains(MgCurvePolygon value) {
-    bool ret = MapGuideApiPINVOKE.MgCurvePolygonCollection_Contains(swigCPtr, MgCurvePolygon.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurvePolygonCollection_Contains(swigCPtr, MgCurvePolygon.getCPtr(value));
   }
 
   public virtual int IndexOf(MgCurvePolygon value) {
-    int ret = MapGuideApiPINVOKE.MgCurvePolygonCollection_IndexOf(swigCPtr, MgCurvePolygon.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurvePolygonCollection_IndexOf(swigCPtr, MgCurvePolygon.getCPtr(value));
   }
 
   public MgCurvePolygonCollection() : this(MapGuideApiPINVOKE.new_MgCurvePolygonCollection(), true) {

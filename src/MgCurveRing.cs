@@ -30,46 +30,38 @@ public class MgCurveRing : MgRing {
   }
 
   public override int GetComponentType() {
-    int ret = MapGuideApiPINVOKE.MgCurveRing_GetComponentType(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveRing_GetComponentType(swigCPtr);
   }
 
   public virtual int GetCount() {
-    int ret = MapGuideApiPINVOKE.MgCurveRing_GetCount(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveRing_GetCount(swigCPtr);
   }
 
   public virtual MgCurveSegment GetSegment(int index) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveRing_GetSegment(swigCPtr, index);
-    MgCurveSegment ret = (cPtr == IntPtr.Zero) ? null : (MgCurveSegment)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCurveSegment)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public override int GetDimension() {
-    int ret = MapGuideApiPINVOKE.MgCurveRing_GetDimension(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveRing_GetDimension(swigCPtr);
   }
 
   public override bool IsEmpty() {
-    bool ret = MapGuideApiPINVOKE.MgCurveRing_IsEmpty(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveRing_IsEmpty(swigCPtr);
   }
 
   public override bool IsClosed() {
-    bool ret = MapGuideApiPINVOKE.MgCurveRing_IsClosed(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveRing_IsClosed(swigCPtr);
   }
 
   public override MgGeometricEntity Copy() {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveRing_Copy(swigCPtr);
-    MgGeometricEntity ret = (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public override MgGeometricEntity Transform(MgTransform transform) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveRing_Transform(swigCPtr, MgTransform.getCPtr(transform));
-    MgGeometricEntity ret = (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public int ComponentType {

@@ -27,14 +27,12 @@ public class MgCurveRingCollection : MgGuardDisposable, System.Collections.Gener
   }
 
   public virtual int GetCount() {
-    int ret = MapGuideApiPINVOKE.MgCurveRingCollection_GetCount(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveRingCollection_GetCount(swigCPtr);
   }
 
   public virtual MgCurveRing GetItem(int index) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveRingCollection_GetItem(swigCPtr, index);
-    MgCurveRing ret = (cPtr == IntPtr.Zero) ? null : (MgCurveRing)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCurveRing)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public virtual void SetItem(int index, MgCurveRing value) {
@@ -54,8 +52,7 @@ public class MgCurveRingCollection : MgGuardDisposable, System.Collections.Gener
   }
 
   public virtual bool Remove(MgCurveRing value) {
-    bool ret = MapGuideApiPINVOKE.MgCurveRingCollection_Remove(swigCPtr, MgCurveRing.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveRingCollection_Remove(swigCPtr, MgCurveRing.getCPtr(value));
   }
 
   public virtual void RemoveAt(int index) {
@@ -63,13 +60,11 @@ public class MgCurveRingCollection : MgGuardDisposable, System.Collections.Gener
   }
 
   public virtual bool Contains(MgCurveRing value) {
-    bool ret = MapGuideApiPINVOKE.MgCurveRingCollection_Contains(swigCPtr, MgCurveRing.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveRingCollection_Contains(swigCPtr, MgCurveRing.getCPtr(value));
   }
 
   public virtual int IndexOf(MgCurveRing value) {
-    int ret = MapGuideApiPINVOKE.MgCurveRingCollection_IndexOf(swigCPtr, MgCurveRing.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveRingCollection_IndexOf(swigCPtr, MgCurveRing.getCPtr(value));
   }
 
   public MgCurveRingCollection() : this(MapGuideApiPINVOKE.new_MgCurveRingCollection(), true) {

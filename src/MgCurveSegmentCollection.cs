@@ -27,14 +27,12 @@ public class MgCurveSegmentCollection : MgGuardDisposable, System.Collections.Ge
   }
 
   public virtual int GetCount() {
-    int ret = MapGuideApiPINVOKE.MgCurveSegmentCollection_GetCount(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveSegmentCollection_GetCount(swigCPtr);
   }
 
   public virtual MgCurveSegment GetItem(int index) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveSegmentCollection_GetItem(swigCPtr, index);
-    MgCurveSegment ret = (cPtr == IntPtr.Zero) ? null : (MgCurveSegment)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCurveSegment)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public virtual void SetItem(int index, MgCurveSegment value) {
@@ -54,8 +52,7 @@ public class MgCurveSegmentCollection : MgGuardDisposable, System.Collections.Ge
   }
 
   public virtual bool Remove(MgCurveSegment value) {
-    bool ret = MapGuideApiPINVOKE.MgCurveSegmentCollection_Remove(swigCPtr, MgCurveSegment.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveSegmentCollection_Remove(swigCPtr, MgCurveSegment.getCPtr(value));
   }
 
   public virtual void RemoveAt(int index) {
@@ -63,13 +60,11 @@ public class MgCurveSegmentCollection : MgGuardDisposable, System.Collections.Ge
   }
 
   public virtual bool Contains(MgCurveSegment value) {
-    bool ret = MapGuideApiPINVOKE.MgCurveSegmentCollection_Contains(swigCPtr, MgCurveSegment.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveSegmentCollection_Contains(swigCPtr, MgCurveSegment.getCPtr(value));
   }
 
   public virtual int IndexOf(MgCurveSegment value) {
-    int ret = MapGuideApiPINVOKE.MgCurveSegmentCollection_IndexOf(swigCPtr, MgCurveSegment.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveSegmentCollection_IndexOf(swigCPtr, MgCurveSegment.getCPtr(value));
   }
 
   public MgCurveSegmentCollection() : this(MapGuideApiPINVOKE.new_MgCurveSegmentCollection(), true) {

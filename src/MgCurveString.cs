@@ -30,58 +30,48 @@ public class MgCurveString : MgCurve {
   }
 
   public virtual int GetCount() {
-    int ret = MapGuideApiPINVOKE.MgCurveString_GetCount(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveString_GetCount(swigCPtr);
   }
 
   public virtual MgCurveSegment GetSegment(int index) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveString_GetSegment(swigCPtr, index);
-    MgCurveSegment ret = (cPtr == IntPtr.Zero) ? null : (MgCurveSegment)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCurveSegment)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public override MgCoordinate GetStartCoordinate() {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveString_GetStartCoordinate(swigCPtr);
-    MgCoordinate ret = (cPtr == IntPtr.Zero) ? null : (MgCoordinate)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCoordinate)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public override MgCoordinate GetEndCoordinate() {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveString_GetEndCoordinate(swigCPtr);
-    MgCoordinate ret = (cPtr == IntPtr.Zero) ? null : (MgCoordinate)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCoordinate)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public override int GetGeometryType() {
-    int ret = MapGuideApiPINVOKE.MgCurveString_GetGeometryType(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveString_GetGeometryType(swigCPtr);
   }
 
   public override int GetDimension() {
-    int ret = MapGuideApiPINVOKE.MgCurveString_GetDimension(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveString_GetDimension(swigCPtr);
   }
 
   public override bool IsEmpty() {
-    bool ret = MapGuideApiPINVOKE.MgCurveString_IsEmpty(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveString_IsEmpty(swigCPtr);
   }
 
   public override bool IsClosed() {
-    bool ret = MapGuideApiPINVOKE.MgCurveString_IsClosed(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveString_IsClosed(swigCPtr);
   }
 
   public override MgGeometricEntity Copy() {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveString_Copy(swigCPtr);
-    MgGeometricEntity ret = (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public override MgGeometricEntity Transform(MgTransform transform) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveString_Transform(swigCPtr, MgTransform.getCPtr(transform));
-    MgGeometricEntity ret = (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgGeometricEntity)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public int Count {

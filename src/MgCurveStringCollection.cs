@@ -27,14 +27,12 @@ public class MgCurveStringCollection : MgGuardDisposable, System.Collections.Gen
   }
 
   public virtual int GetCount() {
-    int ret = MapGuideApiPINVOKE.MgCurveStringCollection_GetCount(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveStringCollection_GetCount(swigCPtr);
   }
 
   public virtual MgCurveString GetItem(int index) {
     IntPtr cPtr = MapGuideApiPINVOKE.MgCurveStringCollection_GetItem(swigCPtr, index);
-    MgCurveString ret = (cPtr == IntPtr.Zero) ? null : (MgCurveString)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCurveString)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public virtual void SetItem(int index, MgCurveString value) {
@@ -54,8 +52,7 @@ public class MgCurveStringCollection : MgGuardDisposable, System.Collections.Gen
   }
 
   public virtual bool Remove(MgCurveString value) {
-    bool ret = MapGuideApiPINVOKE.MgCurveStringCollection_Remove(swigCPtr, MgCurveString.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveStringCollection_Remove(swigCPtr, MgCurveString.getCPtr(value));
   }
 
   public virtual void RemoveAt(int index) {
@@ -63,13 +60,11 @@ public class MgCurveStringCollection : MgGuardDisposable, System.Collections.Gen
   }
 
   public virtual bool Contains(MgCurveString value) {
-    bool ret = MapGuideApiPINVOKE.MgCurveStringCollection_Contains(swigCPtr, MgCurveString.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveStringCollection_Contains(swigCPtr, MgCurveString.getCPtr(value));
   }
 
   public virtual int IndexOf(MgCurveString value) {
-    int ret = MapGuideApiPINVOKE.MgCurveStringCollection_IndexOf(swigCPtr, MgCurveString.getCPtr(value));
-    return ret;
+    return MapGuideApiPINVOKE.MgCurveStringCollection_IndexOf(swigCPtr, MgCurveString.getCPtr(value));
   }
 
   public MgCurveStringCollection() : this(MapGuideApiPINVOKE.new_MgCurveStringCollection(), true) {

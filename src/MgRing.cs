@@ -31,14 +31,12 @@ public class MgRing : MgGeometryComponent {
 
   public virtual MgPoint GetPointInRing() {
     IntPtr cPtr = MapGuideApiPINVOKE.MgRing_GetPointInRing(swigCPtr);
-    MgPoint ret = (cPtr == IntPtr.Zero) ? null : (MgPoint)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgPoint)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public virtual MgCoordinateIterator GetCoordinates() {
     IntPtr cPtr = MapGuideApiPINVOKE.MgRing_GetCoordinates(swigCPtr);
-    MgCoordinateIterator ret = (cPtr == IntPtr.Zero) ? null : (MgCoordinateIterator)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : (MgCoordinateIterator)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
   }
 
   public MgPoint PointInRing {

@@ -89,8 +89,7 @@ public class MgSite : MgGuardDisposable {
   }
 
   public bool HasWarning() {
-    bool ret = MapGuideApiPINVOKE.MgSite_HasWarning(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgSite_HasWarning(swigCPtr);
   }
 
   public MgWarnings GetWarning() {
@@ -184,8 +183,7 @@ public class MgSite : MgGuardDisposable {
   }
 
   public int GetSiteServerCount() {
-    int ret = MapGuideApiPINVOKE.MgSite_GetSiteServerCount(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgSite_GetSiteServerCount(swigCPtr);
   }
 
   public string GetCurrentSiteAddress() {

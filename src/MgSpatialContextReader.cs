@@ -60,8 +60,7 @@ public class MgSpatialContextReader : MgSerializable {
   }
 
   public int GetExtentType() {
-    int ret = MapGuideApiPINVOKE.MgSpatialContextReader_GetExtentType(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgSpatialContextReader_GetExtentType(swigCPtr);
   }
 
   public MgByteReader GetExtent() {
@@ -70,23 +69,19 @@ public class MgSpatialContextReader : MgSerializable {
   }
 
   public double GetXYTolerance() {
-    double ret = MapGuideApiPINVOKE.MgSpatialContextReader_GetXYTolerance(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgSpatialContextReader_GetXYTolerance(swigCPtr);
   }
 
   public double GetZTolerance() {
-    double ret = MapGuideApiPINVOKE.MgSpatialContextReader_GetZTolerance(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgSpatialContextReader_GetZTolerance(swigCPtr);
   }
 
   public bool IsActive() {
-    bool ret = MapGuideApiPINVOKE.MgSpatialContextReader_IsActive(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgSpatialContextReader_IsActive(swigCPtr);
   }
 
   public bool ReadNext() {
-    bool ret = MapGuideApiPINVOKE.MgSpatialContextReader_ReadNext(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgSpatialContextReader_ReadNext(swigCPtr);
   }
 
   public void Close() {

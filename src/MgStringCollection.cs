@@ -32,8 +32,7 @@ public class MgStringCollection : MgCollection {
   }
 
   public override int GetCount() {
-    int ret = MapGuideApiPINVOKE.MgStringCollection_GetCount(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgStringCollection_GetCount(swigCPtr);
   }
 
   public virtual string GetItem(int index) {
@@ -60,8 +59,7 @@ public class MgStringCollection : MgCollection {
   }
 
   public virtual bool Remove(string value) {
-    bool ret = MapGuideApiPINVOKE.MgStringCollection_Remove(swigCPtr, value);
-    return ret;
+    return MapGuideApiPINVOKE.MgStringCollection_Remove(swigCPtr, value);
   }
 
   public override void RemoveAt(int index) {
@@ -69,13 +67,11 @@ public class MgStringCollection : MgCollection {
   }
 
   public virtual bool Contains(string value) {
-    bool ret = MapGuideApiPINVOKE.MgStringCollection_Contains(swigCPtr, value);
-    return ret;
+    return MapGuideApiPINVOKE.MgStringCollection_Contains(swigCPtr, value);
   }
 
   public virtual int IndexOf(string value) {
-    int ret = MapGuideApiPINVOKE.MgStringCollection_IndexOf(swigCPtr, value);
-    return ret;
+    return MapGuideApiPINVOKE.MgStringCollection_IndexOf(swigCPtr, value);
   }
 
   public override MgByteReader ToXml() {
@@ -93,8 +89,7 @@ public class MgStringCollection : MgCollection {
 
   public static implicit operator MgStringCollection (StringCollection collection)
   {
-    MgStringCollection returnValue = new MgStringCollection(collection);
-    return returnValue;
+    return new MgStringCollection(collection);
   }
 
   public static implicit operator StringCollection (MgStringCollection collection)

@@ -42,8 +42,7 @@ public class MgStringProperty : MgNullableProperty {
   }
 
   public override short GetPropertyType() {
-    short ret = MapGuideApiPINVOKE.MgStringProperty_GetPropertyType(swigCPtr);
-    return ret;
+    return MapGuideApiPINVOKE.MgStringProperty_GetPropertyType(swigCPtr);
   }
 
   public void SetValue(string value) {
