@@ -710,8 +710,7 @@ EXPORT void* MgFeatureService_ExecuteSqlQuery(void* p, void* res, const char16_t
   std::vector<std::string> names;
   P where;
   auto t = statement(source(res, e), str(sql), true, names, where, e);
-  auto r = t ? rows(MgSqlDataReader_id, *t, where.get(), names, {}, false, {}, e) : nullptr;
-  return answer(r, e, "MgFeatureService.ExecuteSqlQuery");
+  return answer(t ? rows(MgSqlDataReader_id, *t, where.get(), names, {}, false, {}, e) : nullptr, e, "MgFeatureService.ExecuteSqlQuery");
 }
 
 EXPORT int MgFeatureService_ExecuteSqlNonQuery(void* p, void* res, const char16_t* sql) {

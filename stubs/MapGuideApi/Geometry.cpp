@@ -83,7 +83,7 @@ static void* transform(void* t, const char* method) {
 }
 
 #define MG_ENTITY(Cls) \
-  EXPORT void* Cls##_Copy(void* p) { auto c = new Geom(*G(p)); c->refs = 0; return give(c); } \
+  EXPORT void* Cls##_Copy(void* p) { return give(new Geom(*G(p))); } \
   EXPORT void* Cls##_Transform(void* p, void* t) { return transform(t, #Cls ".Transform"); } \
   EXPORT int Cls##_GetDimension(void* p) { return G(p)->dimension(); } \
   EXPORT Bool Cls##_IsEmpty(void* p) { return G(p)->parts.empty(); } \
