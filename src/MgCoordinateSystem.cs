@@ -40,16 +40,16 @@ namespace OSGeo.MapGuide
             return obj == null ? IntPtr.Zero : obj.swigCPtr;
         }
 
-        private static string TakeString(IntPtr c)
+        private static string TakeString(IntPtr cPtr)
         {
-            string text = Marshal.PtrToStringUni(c);
-            Marshal.FreeCoTaskMem(c);
+            string text = Marshal.PtrToStringUni(cPtr);
+            Marshal.FreeCoTaskMem(cPtr);
             return text;
         }
 
-        private static T Wrap<T>(IntPtr c) where T : class
+        private static T Wrap<T>(IntPtr cPtr) where T : class
         {
-            return c == IntPtr.Zero ? null : (T)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(c), c, true);
+            return cPtr == IntPtr.Zero ? null : (T)MapGuideApiPINVOKE.createObject(MapGuideApiPINVOKE.getClassId(cPtr), cPtr, true);
         }
 
         public new int GetType()
@@ -579,14 +579,14 @@ namespace OSGeo.MapGuide
 
         public virtual SWIGTYPE_p_UINT8 SerializeFrom(SWIGTYPE_p_UINT8 pStream)
         {
-            IntPtr c = MapGuideApiPINVOKE.MgCoordinateSystem_SerializeFrom(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream));
-            return c == IntPtr.Zero ? null : new SWIGTYPE_p_UINT8(c, false);
+            IntPtr cPtr = MapGuideApiPINVOKE.MgCoordinateSystem_SerializeFrom(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream));
+            return cPtr == IntPtr.Zero ? null : new SWIGTYPE_p_UINT8(cPtr, false);
         }
 
         public virtual SWIGTYPE_p_UINT8 SerializeTo(SWIGTYPE_p_UINT8 pStream)
         {
-            IntPtr c = MapGuideApiPINVOKE.MgCoordinateSystem_SerializeTo(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream));
-            return c == IntPtr.Zero ? null : new SWIGTYPE_p_UINT8(c, false);
+            IntPtr cPtr = MapGuideApiPINVOKE.MgCoordinateSystem_SerializeTo(swigCPtr, SWIGTYPE_p_UINT8.getCPtr(pStream));
+            return cPtr == IntPtr.Zero ? null : new SWIGTYPE_p_UINT8(cPtr, false);
         }
 
         public virtual int GetSizeSerialized()

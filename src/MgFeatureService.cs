@@ -65,23 +65,23 @@ public class MgFeatureService : MgService {
   }
 
   public virtual string DescribeSchemaAsXml(MgResourceIdentifier resource, string schemaName, MgStringCollection classNames) {
-    IntPtr p = MapGuideApiPINVOKE.MgFeatureService_DescribeSchemaAsXml__SWIG_0(swigCPtr, MgResourceIdentifier.getCPtr(resource), schemaName, MgStringCollection.getCPtr(classNames));
-    string ret = Marshal.PtrToStringUni(p);
-    Marshal.FreeCoTaskMem(p);
+    IntPtr cPtr = MapGuideApiPINVOKE.MgFeatureService_DescribeSchemaAsXml__SWIG_0(swigCPtr, MgResourceIdentifier.getCPtr(resource), schemaName, MgStringCollection.getCPtr(classNames));
+    string ret = Marshal.PtrToStringUni(cPtr);
+    Marshal.FreeCoTaskMem(cPtr);
     return ret;
   }
 
   public virtual string DescribeSchemaAsXml(MgResourceIdentifier resource, string schemaName) {
-    IntPtr p = MapGuideApiPINVOKE.MgFeatureService_DescribeSchemaAsXml__SWIG_1(swigCPtr, MgResourceIdentifier.getCPtr(resource), schemaName);
-    string ret = Marshal.PtrToStringUni(p);
-    Marshal.FreeCoTaskMem(p);
+    IntPtr cPtr = MapGuideApiPINVOKE.MgFeatureService_DescribeSchemaAsXml__SWIG_1(swigCPtr, MgResourceIdentifier.getCPtr(resource), schemaName);
+    string ret = Marshal.PtrToStringUni(cPtr);
+    Marshal.FreeCoTaskMem(cPtr);
     return ret;
   }
 
   public virtual string SchemaToXml(MgFeatureSchemaCollection schema) {
-    IntPtr p = MapGuideApiPINVOKE.MgFeatureService_SchemaToXml(swigCPtr, MgFeatureSchemaCollection.getCPtr(schema));
-    string ret = Marshal.PtrToStringUni(p);
-    Marshal.FreeCoTaskMem(p);
+    IntPtr cPtr = MapGuideApiPINVOKE.MgFeatureService_SchemaToXml(swigCPtr, MgFeatureSchemaCollection.getCPtr(schema));
+    string ret = Marshal.PtrToStringUni(cPtr);
+    Marshal.FreeCoTaskMem(cPtr);
     return ret;
   }
 

@@ -56,9 +56,9 @@ public class MgGeometricPropertyDefinition : MgPropertyDefinition {
   }
 
   public string GetSpatialContextAssociation() {
-    IntPtr p = MapGuideApiPINVOKE.MgGeometricPropertyDefinition_GetSpatialContextAssociation(swigCPtr);
-    string ret = Marshal.PtrToStringUni(p);
-    Marshal.FreeCoTaskMem(p);
+    IntPtr cPtr = MapGuideApiPINVOKE.MgGeometricPropertyDefinition_GetSpatialContextAssociation(swigCPtr);
+    string ret = Marshal.PtrToStringUni(cPtr);
+    Marshal.FreeCoTaskMem(cPtr);
     return ret;
   }
 
